@@ -16,6 +16,7 @@ public class SarahRevere
 	
 	public static void Main()
 	{
+		Initialize();
 		// Spaces pad the window until four characters have been read.
 		W1 = ' ';
 		W2 = ' ';
@@ -45,6 +46,7 @@ public class SarahRevere
 			writeArgs[4] = ", ";
 			PABCSystem.PABCSystem.write(writeArgs);
 		}
+		RunFinalization();
 	}
 	
 	public static void Initialize()
