@@ -47,13 +47,13 @@ namespace SelvoNix
             if (this.txtName.Text == "")
             {
                 txtName.Focus();
-                MessageBox.Show(lblName.Text.Replace("*", "").Replace(":","") + "- " + lblFieldIsMandatory.Text);
+                MessageBox.Show(lblName.Text.Replace("*", "").Replace(":","") + " - " + lblFieldIsMandatory.Text);
                 return;
             }
             if (this.txtSurname.Text == "")
             {
                 txtSurname.Focus();
-                MessageBox.Show(lblSurname.Text.Replace("*", "").Replace(":", "") + "- " + lblFieldIsMandatory.Text);
+                MessageBox.Show(lblSurname.Text.Replace("*", "").Replace(":", "") + " - " + lblFieldIsMandatory.Text);
                 return;
             }
             if (this.txtEmail.Text == "")
