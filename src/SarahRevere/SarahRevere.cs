@@ -23,7 +23,6 @@ public class SarahRevere
 		W3 = ' ';
 		W4 = ' ';
 		Looking = 'Y';
-		int length;
 		while (true)
 		{
 			if (!(Looking == 'Y')) {
@@ -35,10 +34,8 @@ public class SarahRevere
 			PABCSystem.PABCSystem.read(ref W4);
 			// Looking is tested only at the loop top, so the window ending in '#' still prints.
 			if (W4 == '#') Looking = 'N';
-			ref object[] buffer = ref writeArgs;
-			length = 5;
 			// writeArgs starts null; Array.Resize allocates it on the first pass.
-			Array.Resize<object>(ref buffer, length);
+			Array.Resize(ref writeArgs, 5);
 			writeArgs[0] = W1;
 			writeArgs[1] = W2;
 			writeArgs[2] = W3;
