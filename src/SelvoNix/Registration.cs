@@ -90,8 +90,8 @@ namespace SelvoNix
 
             // Only name, surname and email are escaped; the code values and the yyyy-MM-dd date go
             // into the query as they are.
-            string harry = "http://www.registration.example/register.php?app=Alsanex&app_ver=3.0&" +
-                "name=" + Uri.EscapeDataString(this.txtName.Text) + "" +
+            string url = "http://www.registration.example/register.php?app=Alsanex&app_ver=3.0&" +
+                "name=" + Uri.EscapeDataString(this.txtName.Text) +
                     "&surname=" + Uri.EscapeDataString(this.txtSurname.Text) + 
                     "&email=" + Uri.EscapeDataString(this.txtEmail.Text) + 
                     "&gender=" + gender +
@@ -100,21 +100,21 @@ namespace SelvoNix
                     "&birthday=" + dtpBirthday.Value.ToString("yyyy-MM-dd");
 
             System.Net.WebResponse webResp = null;
-            string verInfo = "";
-            System.Net.WebRequest webReq = System.Net.WebRequest.Create(harry);// 'create the request
+            string replyLine = "";
+            System.Net.WebRequest webReq = System.Net.WebRequest.Create(url); // create the request
             // Any network or HTTP error is thrown from here uncaught, so the dialog stays open and
             // nothing is written to the registry.
-            webResp = webReq.GetResponse();// 'URLs respondpse
+            webResp = webReq.GetResponse(); // the URL's response
             Stream respStream = webResp.GetResponseStream();
 
             Encoding enc = Encoding.GetEncoding("utf-8"); //For all languages.
 
-            StreamReader loResponseStream = new StreamReader(respStream, enc);
+            StreamReader responseReader = new StreamReader(respStream, enc);
             // Only the first line of the reply is shown. ReadLine returns null on an empty body,
             // so Trim then throws.
-            verInfo = loResponseStream.ReadLine().Trim();
+            replyLine = responseReader.ReadLine().Trim();
 
-            MessageBox.Show(lblRegComplete.Text + " " + verInfo);
+            MessageBox.Show(lblRegComplete.Text + " " + replyLine);
 
 
             setRegistered("1");
